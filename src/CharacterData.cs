@@ -217,11 +217,11 @@ public class CharacterData
     /// </summary>
     public static CharacterData GetDataForType(int type)
     {
-        foreach (CharacterData i in CharacterDataList)
+        foreach (CharacterData character in CharacterDataList)
         {
-            if (i.CharacterId == type)
+            if (character.CharacterId == type)
             {
-                return i;
+                return character;
             }
         }
         throw new Exception("AGCharacterData.GetDataForType Exception: " + type.ToString());
@@ -229,11 +229,11 @@ public class CharacterData
 
     public static CharacterData GetDataForID(int ID)
     {
-        foreach (CharacterData i in CharacterDataList)
+        foreach (CharacterData character in CharacterDataList)
         {
-            if (i.CharacterId == ID)
+            if (character.CharacterId == ID)
             {
-                return i;
+                return character;
             }
         }
         return null;
@@ -241,11 +241,11 @@ public class CharacterData
 
     public static CharacterData GetDataForName(string name)
     {
-        foreach (CharacterData i in CharacterDataList)
+        foreach (CharacterData character in CharacterDataList)
         {
-            if (i.Name == name)
+            if (character.Name == name)
             {
-                return i;
+                return character;
             }
         }
         return null;
@@ -253,11 +253,11 @@ public class CharacterData
 
     public static int GetPriceForType(int type)
     {
-        foreach (CharacterData i in CharacterDataList)
+        foreach (CharacterData character in CharacterDataList)
         {
-            if (i.CharacterId == type)
+            if (character.CharacterId == type)
             {
-                return i.Price[0];
+                return character.Price[0];
             }
         }
         // -1 marks an id with no rider.
@@ -266,11 +266,11 @@ public class CharacterData
 
     public static bool GetIsSpecialCostume(int type)
     {
-        foreach (CharacterData i in CharacterDataList)
+        foreach (CharacterData character in CharacterDataList)
         {
-            if (i.CharacterId == type)
+            if (character.CharacterId == type)
             {
-                return i.IsSpecial;
+                return character.IsSpecial;
             }
         }
         return false;
@@ -282,12 +282,12 @@ public class CharacterData
     /// </summary>
     public static CharacterData[] GetOrderedCharacters()
     {
-        List<CharacterData> characterDatas = new List<CharacterData>();
-        characterDatas.Add(Johnny_Bravo);
-        characterDatas.Add(Skater_Girl);
-        characterDatas.Add(Basketball_Boy);
-        characterDatas.Add(Surfer_Boy);
-        characterDatas.Add(Bomber_Girl);
-        return characterDatas.ToArray();
+        List<CharacterData> orderedCharacters = new List<CharacterData>();
+        orderedCharacters.Add(Johnny_Bravo);
+        orderedCharacters.Add(Skater_Girl);
+        orderedCharacters.Add(Basketball_Boy);
+        orderedCharacters.Add(Surfer_Boy);
+        orderedCharacters.Add(Bomber_Girl);
+        return orderedCharacters.ToArray();
     }
 }
