@@ -156,7 +156,7 @@ public class CharacterData
 
     public bool IsEquipped(int costume)
     {
-        return ((PlayerData.CharacterSelected == this.CharacterId) && (PlayerData.CharacterCostumeSelected == costume));
+        return PlayerData.CharacterSelected == this.CharacterId && PlayerData.CharacterCostumeSelected == costume;
     }
 
     /// <summary>
